@@ -51,12 +51,9 @@ public enum DbMessageType
     GetScoreRes,
     GetRankingReq,
     GetRankingRes,
-    GetMyRankingReq = 125,
-    GetMyRankingRes = 126,
-    /// <summary>
-    /// Explicit values from here restart the counting: SaveAchievementRewardRes is 128.
-    /// </summary>
-    SaveAchievementRewardReq = 127,
+    GetMyRankingReq,
+    GetMyRankingRes,
+    SaveAchievementRewardReq,
     SaveAchievementRewardRes,
     BuySkillReq,
     BuySkillRes,
