@@ -14,8 +14,8 @@ public class	TokenCommidtyPacket
 
 public class TokenCommodity
 {
-	private int mTokenType;
-	private int mPrice;
+	public readonly int mTokenType;
+	public readonly int mPrice;
 	
 	/// <summary>
 	/// tokenType is a TokenType value naming the currency of price.
